@@ -291,6 +291,7 @@ namespace Mandelbrot
 			{
 				this._newSettings = settings.Settings;
 			}
+			settings.Dispose();
 		}
 
 		private void återställFönstretToolStripMenuItem_Click(object sender, EventArgs e)
