@@ -50,9 +50,9 @@ namespace Mandelbrot
         /// </summary>
         public void Draw()
 		{
-			int x, yold;
+			int x, y;
 			Complex c = new Complex();
-			double tmp = 0;
+			double scale = 0;
             
 			// Pending bounds from a selection, the settings dialog or a reset only take effect
 			// here, so every later step reads _settings.
@@ -60,34 +60,31 @@ namespace Mandelbrot
             if (this._settings.right - this._settings.left 
 				> this._settings.bottom - this._settings.top)
 			{
-                tmp = this._settings.size / (this._settings.right - this._settings.left);
+                scale = this._settings.size / (this._settings.right - this._settings.left);
 			}
 			else
 			{
-                tmp = this._settings.size / (this._settings.bottom - this._settings.top);
+                scale = this._settings.size / (this._settings.bottom - this._settings.top);
 			}
-            this.Height = (int)(tmp * (this._settings.bottom - this._settings.top));
-            this.Width = (int)(tmp * (this._settings.right - this._settings.left));
+            this.Height = (int)(scale * (this._settings.bottom - this._settings.top));
+            this.Width = (int)(scale * (this._settings.right - this._settings.left));
             
             this.drawBox.Clear();
 			this.drawBox.ToggleRepaint(false);
             this.Cursor = Cursors.WaitCursor;
-			for (yold= 0; yold < this.drawBox.Height; yold++)
+			for (y= 0; y < this.drawBox.Height; y++)
 			{
 				for (x= 0; x < this.drawBox.Width; x++)
 				{
 					// Maps each pixel linearly onto the current bounds, with x running from left
-					// towards right and yold from top towards bottom.
+					// towards right and y from top towards bottom.
 					c.Real = this._settings.left + (double)x/(double)this.drawBox.Width * (this._settings.right - this._settings.left);
-					c.Imaginary = this._settings.top + (double)yold/(double)this.drawBox.Height * (this._settings.bottom - this._settings.top);
-					tmp = Escapes(c);
-					this.drawBox.SetPixel(x, yold, MapColor(tmp));
+					c.Imaginary = this._settings.top + (double)y/(double)this.drawBox.Height * (this._settings.bottom - this._settings.top);
+					this.drawBox.SetPixel(x, y, MapColor(Escapes(c)));
 				}
-				int rem = 0;
 				// Repaints every tenth row so progress shows during the long loop while painting
 				// stays off in between.
-				Math.DivRem(yold, 10, out rem);
-				if(rem == 0)
+				if(y % 10 == 0)
 					this.drawBox.ForceRepaint();
 			}
 			this.Cursor = Cursors.Default;
