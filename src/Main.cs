@@ -78,8 +78,8 @@ namespace Mandelbrot
 				{
 					// Maps each pixel linearly onto the current bounds, with x running from left
 					// towards right and y from top towards bottom.
-					c.Real = this._settings.left + (double)x/(double)this.drawBox.Width * (this._settings.right - this._settings.left);
-					c.Imaginary = this._settings.top + (double)y/(double)this.drawBox.Height * (this._settings.bottom - this._settings.top);
+					c.Real = this._settings.left + (double)x/this.drawBox.Width * (this._settings.right - this._settings.left);
+					c.Imaginary = this._settings.top + (double)y/this.drawBox.Height * (this._settings.bottom - this._settings.top);
 					this.drawBox.SetPixel(x, y, MapColor(Escapes(c)));
 				}
 				// Repaints every tenth row so progress shows during the long loop while painting
@@ -106,7 +106,6 @@ namespace Mandelbrot
         /// <returns>Returnerar färgen som används</returns>
         private Color MapColor(double escapeValue)
         {
-            Color retcol;
             byte R, G, B;
             // Points that used the full iteration limit count as inside the set and are drawn
             // black.
@@ -118,14 +117,13 @@ namespace Mandelbrot
             {
                 // Fades each channel from the chosen colour at 0 towards black as the value nears
                 // the limit; at half the limit a channel of 255 becomes 127.
-                R = (byte)(this._settings.color.R - Math.Round(((double)escapeValue / (double)this._settings.escape) * this._settings.color.R));
-                G = (byte)(this._settings.color.G - Math.Round(((double)escapeValue / (double)this._settings.escape) * this._settings.color.G));
-                B = (byte)(this._settings.color.B - Math.Round(((double)escapeValue / (double)this._settings.escape) * this._settings.color.B));
+                R = (byte)(this._settings.color.R - Math.Round(escapeValue / this._settings.escape * this._settings.color.R));
+                G = (byte)(this._settings.color.G - Math.Round(escapeValue / this._settings.escape * this._settings.color.G));
+                B = (byte)(this._settings.color.B - Math.Round(escapeValue / this._settings.escape * this._settings.color.B));
 
             }
 
-            retcol = Color.FromArgb((int)R, (int)G, (int)B);
-            return retcol;
+            return Color.FromArgb(R, G, B);
         }
         /// <summary>
         /// Med en komplex koordinat som utagngsvärde avgörer funktione hur lång
@@ -137,21 +135,17 @@ namespace Mandelbrot
         {
             long escape = 0;
             Complex z = new Complex(0,0);
-            Complex zNew;
 			// Stops once the modulus exceeds 2 or the iteration limit is reached, so at most
 			// escape steps run.
 			for (; z.Modulus() <= 2 && escape < this._settings.escape; escape++)
 			{
-				zNew = (z.Square() + c);
-				z = zNew;
+				z = z.Square() + c;
 			}
 
 			// Smooths the count with log(log|z|)/log 2 so colours blend between whole iteration
 			// counts instead of banding.
-			double tmp = (double)escape + 1 - Math.Log(Math.Log(z.Modulus(), 
+			return escape + 1 - Math.Log(Math.Log(z.Modulus(), 
 				System.Math.E), System.Math.E)/Math.Log(2d, Math.E);
-
-			return tmp;
         }
 		#endregion
 
