@@ -233,15 +233,15 @@ namespace Mandelbrot
 		{
 			float p1x, p1y;
 			float p2x, p2y;
-			float p3x;
-			float p4x;
+			float width;
+			float height;
 			Complex z = new Complex();
 			Complex w = new Complex();
-			Complex unittot = new Complex();
+			Complex pixelSize = new Complex();
 
 			// Size of one pixel along each axis in the current view.
-			unittot.Real = (this._settings.right - this._settings.left) / this.drawBox.Width;
-			unittot.Imaginary = (this._settings.bottom - this._settings.top) / this.drawBox.Height;
+			pixelSize.Real = (this._settings.right - this._settings.left) / this.drawBox.Width;
+			pixelSize.Imaginary = (this._settings.bottom - this._settings.top) / this.drawBox.Height;
 			
 			// Delta Real
 			p1x = (float)Math.Min(e.p1.Real, e.p2.Real);
@@ -251,13 +251,13 @@ namespace Mandelbrot
 			p1y = (float)Math.Min(e.p1.Imaginary, e.p2.Imaginary);
 			p2y = (float)Math.Max(e.p1.Imaginary, e.p2.Imaginary);
 
-			p3x = Math.Abs(p2x - p1x);
-			p4x = Math.Abs(p2y - p1y);
+			width = Math.Abs(p2x - p1x);
+			height = Math.Abs(p2y - p1y);
 
-			z.Real = this._settings.left + p1x*unittot.Real;
-			z.Imaginary = this._settings.top + p1y*unittot.Imaginary;
-			w.Real = this._settings.left + (p1x + p3x)*unittot.Real;
-			w.Imaginary = this._settings.top + (p1y + p4x)*unittot.Imaginary;
+			z.Real = this._settings.left + p1x*pixelSize.Real;
+			z.Imaginary = this._settings.top + p1y*pixelSize.Imaginary;
+			w.Real = this._settings.left + (p1x + width)*pixelSize.Real;
+			w.Imaginary = this._settings.top + (p1y + height)*pixelSize.Imaginary;
 
 			this._newSettings.left = z.Real;
 			this._newSettings.right = w.Real;
